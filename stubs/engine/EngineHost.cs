@@ -20,8 +20,10 @@ namespace EngineStandIn
         public static WeakReference<Exception>? LastRaised { get; private set; }
 
         /// <summary>
-        /// Loading this assembly, as the library does to cast a component, registers the callback,
-        /// so that even a first call with a null component finds it in place.
+        /// The runtime runs this before code that calls into this assembly: the host's first use of
+        /// EngineHost, and the float getters and setters, which call the bridge. A flag query calls
+        /// nothing here before the engine does, so one on a null component made before the host's
+        /// part reaches an engine with no callback: the host's part comes first.
         /// </summary>
 #pragma warning disable CA2255 // the stand-in does the host's part, which starts the engine first
         [ModuleInitializer]
