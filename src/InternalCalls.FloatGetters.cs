@@ -1,7 +1,5 @@
 using System;
-using UnityEngine;
 using WinRTBridge;
-using System.Runtime.CompilerServices;
 
 namespace UnityEngineProxy
 {
